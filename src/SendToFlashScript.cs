@@ -5,7 +5,7 @@ public class SendToFlashScript : MonoBehaviour {
 	public object responder;
 	
 	private void SetResponder(object o){
-		
+		responder = o;
 	}
 	
 	/// <summary>
